@@ -54,6 +54,7 @@ public class AdsInitializerMainScript : MonoBehaviour
     private void RequestBanner()
     {
 
+        bannerView?.Destroy();
         // Creating the BannerView is what adds it at the top; showAdmobBannerView relies on it
         // existing, so RequestBanner must run first.
         bannerView = new BannerView(adUnitIdBanner, AdSize.SmartBanner, AdPosition.Top);

@@ -21,6 +21,10 @@ public class BannerView(string adUnitId, AdSize adSize, AdPosition position)
     {
     }
 
+    public void Destroy()
+    {
+    }
+
     public void Show() => Console.WriteLine($"banner {adUnitId} {adSize} {position}");
 }
 
